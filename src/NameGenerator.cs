@@ -29,13 +29,15 @@ namespace ItemNameGenerator
             // Return char and concat substring.
             return char.ToUpper(s[0]) + s.Substring(1);
         }
+        // One generator for every call: a new Random seeded from the clock would repeat its name
+        // for calls within the same tick.
+        private static readonly Random rand = new Random();
         /// <summary>
         /// Chooses one of the two list pairs with equal odds and never mixes words across pairs.
         /// For example, "sun" + "keeper" gives "Sunkeeper".
         /// </summary>
         public static string GenerateName()
         {
-            Random rand = new Random();
             // The upper bound is exclusive, so this yields only 0 or 1.
             int randomNum = rand.Next(0, 2);
             string partOfName = "";
