@@ -21,9 +21,7 @@ namespace ItemNameGenerator
             }
             catch (Exception)
             {
-                return;
             }
-            return;
         }
     }
 }
