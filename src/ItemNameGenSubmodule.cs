@@ -25,10 +25,7 @@ namespace ItemNameGenerator
             {
                 // The inner exception's message is appended when present. When there is none, the
                 // text after the blank line stays empty.
-                var errorMsg =
-                    "Error patching:\n" + ex.Message + " \n\n" + ex.InnerException?.Message;
-
-                MessageBox.Show(errorMsg);
+                MessageBox.Show("Error patching:\n" + ex.Message + " \n\n" + ex.InnerException?.Message);
             }
         }
 
