@@ -40,20 +40,20 @@ namespace ItemNameGenerator
         {
             // The upper bound is exclusive, so this yields only 0 or 1.
             int randomNum = rand.Next(0, 2);
-            string partOfName = "";
+            string name = "";
             if (randomNum == 0)
             {
                 // The exclusive upper bound keeps the index within the list. An empty list would
                 // make the index lookup throw.
-                partOfName += FirstPartsOne[rand.Next(0, FirstPartsOne.Count())];
-                partOfName += SecondPartsOne[rand.Next(0, SecondPartsOne.Count())];
+                name += FirstPartsOne[rand.Next(0, FirstPartsOne.Count())];
+                name += SecondPartsOne[rand.Next(0, SecondPartsOne.Count())];
             }
             else
             {
-                partOfName += FirstPartsTwo[rand.Next(0, FirstPartsTwo.Count())];
-                partOfName += SecondPartsTwo[rand.Next(0, SecondPartsTwo.Count())];
+                name += FirstPartsTwo[rand.Next(0, FirstPartsTwo.Count())];
+                name += SecondPartsTwo[rand.Next(0, SecondPartsTwo.Count())];
             }
-            return UppercaseFirst(partOfName);
+            return UppercaseFirst(name);
         }
         /// <summary>
         /// These lists are public and mutable, and any change to them affects later names. Repeated
